@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine: only the namespaces StoreModels.cs names.
+namespace UnityEngine.UI { }
